@@ -55,9 +55,7 @@ namespace UnityEngine {
 
 		public static GameObject Instantiate(GameObject original, Vector3 position, Quaternion rotation) {
 			Console.WriteLine(original.name + " cloned at " + position.x + ", " + position.y + ", " + position.z);
-			GameObject clone = new GameObject(original.name + "(Clone)");
-			clone.transform.position = position;
-			return clone;
+			return new GameObject(original.name + "(Clone)") { transform = { position = position } };
 		}
 	}
 
