@@ -31,7 +31,6 @@ public class BackButton_Script : MonoBehaviour {
 	void Update () {
 		if(Input.GetKey(KeyCode.Escape)) {
 
-			blur.SetActive(true);
 			canvas1.SetActive(false);
 			canvas2.SetActive(false);
 			timer.SetActive(false);
@@ -40,7 +39,7 @@ public class BackButton_Script : MonoBehaviour {
 			//checks if blur is active and disables it
 			if (blur.active == true) 
 			{
-				blur.SetActive(false);
+				CloseMenu_Click();
 			} 
 			//if blur is disabled, enable it
 			else if (blur.active == false) 

@@ -6,9 +6,11 @@ using Xunit;
 public class Tests {
 
 	const string Start = "Blur hidden\nGlass cloned at 2, 0, 0\n";
+	const string Pause = "Canvas1 hidden\nCanvas2 hidden\nTimer hidden\nLinefall hidden\nBlur shown\nBlur hidden\nCanvas1 shown\nCanvas2 shown\nTimer shown\nLinefall shown\n";
 
 	[Theory]
-	[InlineData("Close", Start)]
+	[InlineData("Close\nEscape\nClose", Start + Pause)]
+	[InlineData("Escape\nEscape", Start + Pause)]
 	[InlineData("Music\nMusic", Start + "Music hidden\nbutton shows Stop\nMusic shown\nbutton shows Play\n")]
 	[InlineData("Home", Start + "scene 0 loaded\n")]
 	public void Plays(string lines, string expected) {
